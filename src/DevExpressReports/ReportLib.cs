@@ -1,4 +1,3 @@
-using cspModCommon;
 using DevExpress.XtraReports.UI;
 using DevExpressReport;
 using DevExpressReports.Models;

@@ -33,6 +33,7 @@ namespace DevExpressLib
     /// </summary>
     private void InitializeComponent()
     {
+      this.components = new Container();
       this.textEdit1 = new TextEdit();
       this.textEdit1.Properties.BeginInit();
       this.textEdit1.Location = new Point(0, 0);
@@ -40,6 +41,7 @@ namespace DevExpressLib
       this.textEdit1.Size = new Size(100, 20);
       this.textEdit1.TabIndex = 0;
       this.textEdit1.Properties.EndInit();
+      this.components.Add(this.textEdit1);
     }
   }
 }

@@ -12,7 +12,7 @@ namespace DevExpressReports
     {
         /// <summary>
         /// Chooses the report layout from the runtime type of the model, checked in this order. Any
-        /// other type yields null, which callers pass to using and then dereference.
+        /// other type yields null, for which callers print or return nothing.
         /// </summary>
         static XtraReport GetReportByModel<TModel>(TModel model)
         {
@@ -47,7 +47,7 @@ namespace DevExpressReports
 
             using (var report = GetReportByModel<KindOfPrint>(model))
             {
-                report.Print();
+                report?.Print();
             }
         }
 
@@ -60,6 +60,9 @@ namespace DevExpressReports
             // The report is disposed after export; only the copied bitmap outlives it.
             using (var report = GetReportByModel(model))
             {
+                if (report == null)
+                    return null;
+
                 using (var ms = new MemoryStream())
                 {
                     report.ExportToImage(ms, ImageFormat.Png);

@@ -17,7 +17,7 @@ namespace DevExpressLib
     public Component1(IContainer container)
     {
       // Registering with the container lets the container dispose this component along with it.
-      container.Add((IComponent) this);
+      container.Add(this);
       this.InitializeComponent();
     }
 

@@ -20,19 +20,16 @@ namespace DevExpressReports
 
             if (model is 방사선판독소견)
             {
-                var m = model as 방사선판독소견;
-                report = new Report방사선판독소견(m);
+                report = new Report방사선판독소견(model as 방사선판독소견);
             }
             else if (model is EyeOpModel)
             {
-                var m = model as EyeOpModel;
-                report = new ReportEyeOp(m);
+                report = new ReportEyeOp(model as EyeOpModel);
                 
             }
             else if (model is 당직일지)
             {
-                var m = model as 당직일지;
-                report = new Report당직일지(m);
+                report = new Report당직일지(model as 당직일지);
 
             }
 
@@ -45,7 +42,7 @@ namespace DevExpressReports
             if (model == null)
                 return;
 
-            using (var report = GetReportByModel<KindOfPrint>(model))
+            using (var report = GetReportByModel(model))
             {
                 report?.Print();
             }

@@ -26,7 +26,7 @@ namespace DevExpressReports.Models
                 // Ymd and Time are joined before parsing, so "20240101" and "0930" must together
                 // give exactly twelve digits. On failure the result is ignored and stDt stays
                 // DateTime.MinValue, printing "0001-01-01 00:00".
-                var date = DateTime.TryParseExact($"{Ymd}{Time}","yyyyMMddHHmm", null, DateTimeStyles.None, out var stDt);
+                DateTime.TryParseExact($"{Ymd}{Time}","yyyyMMddHHmm", null, DateTimeStyles.None, out var stDt);
                 return stDt.ToString("yyyy-MM-dd HH:mm");
             }
         }
@@ -36,7 +36,7 @@ namespace DevExpressReports.Models
             {
                 // Same rule for the end of duty: a missing or malformed EYmd or ETime prints
                 // "0001-01-01 00:00" instead of throwing.
-                var date = DateTime.TryParseExact($"{EYmd}{ETime}", "yyyyMMddHHmm", null, DateTimeStyles.None, out var edDt);
+                DateTime.TryParseExact($"{EYmd}{ETime}", "yyyyMMddHHmm", null, DateTimeStyles.None, out var edDt);
                 return edDt.ToString("yyyy-MM-dd HH:mm");
             }
         }
@@ -56,7 +56,7 @@ namespace DevExpressReports.Models
             {
                 // Each event's date and time follow the same twelve-digit rule. An unparsable pair
                 // prints the minimum date.
-                var date = DateTime.TryParseExact($"{Ymd}{Time}", "yyyyMMddHHmm", null, DateTimeStyles.None, out var stDt);
+                DateTime.TryParseExact($"{Ymd}{Time}", "yyyyMMddHHmm", null, DateTimeStyles.None, out var stDt);
                 return stDt.ToString("yyyy-MM-dd HH:mm");
             }
         }
